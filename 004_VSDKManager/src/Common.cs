@@ -271,15 +271,17 @@ namespace VSDKManager
                 // Get file names
                 string[] fileNames = Directory.GetFiles(directoryName, "*", SearchOption.AllDirectories);
 
-                // Both list files are written into the hashed bin directory and are skipped here,
-                // since otherwise writing them would change the hashes they record. The match is
+                // Both list files and this program's own log are written into the hashed bin
+                // directory and are skipped here, since otherwise writing them would change the
+                // hashes they record (the log is also held open for writing). The match is
                 // on a substring anywhere in the path, so any file whose path contains these names
                 // is skipped too.
                 foreach (string fileName in fileNames)
                 {
                     // Do not create hashes of the files containing all VideoSDK file hashes
                     if (fileName.IndexOf("FileHashes.txt") >= 0 ||
-                        fileName.IndexOf("FileHashesHash.txt") >= 0)
+                        fileName.IndexOf("FileHashesHash.txt") >= 0 ||
+                        fileName.IndexOf("VSDKManager.log") >= 0)
                     {
                         continue;
                     }
