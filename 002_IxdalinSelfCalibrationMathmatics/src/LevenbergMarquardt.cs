@@ -15,16 +15,25 @@ namespace Ixdalin.SelfCalibration.Mathmatics {
         
         private volatile bool canceled_;
         
+        // Allocates the native solver and callback handler; the handler's slot holds a GCHandle
+        // to this object until ReleaseNative frees it.
+        protected LevenbergMarquardt(int n_par) {
+            this.n_par_ = n_par;
+            this.lm = ((NativeLmSolver*)(NativeModule.@new(sizeof(NativeLmSolver))));
+            this.cb = ((LmEvaluateHandler*)(NativeModule.@new(sizeof(LmEvaluateHandler))));
+            this.cb->slot.handle = GCHandle.ToIntPtr(GCHandle.Alloc(this));
+        }
+        
         private void ReleaseNative() {
             LmEvaluateHandler* handler = this.cb;
             if ((handler != null)) {
                 // The GCHandle stored in the handler's slot is freed before the handler is
                 // deleted, and the slot is zeroed so no stale handle value remains.
-                CallbackHandleSlot* slot = ((CallbackHandleSlot*)(((int)handler) + 4));
-                System.IntPtr handlePtr = new System.IntPtr(*((int*)slot));
+                CallbackHandleSlot* slot = ((CallbackHandleSlot*)(((byte*)handler) + 4));
+                System.IntPtr handlePtr = *((System.IntPtr*)slot);
                 GCHandle gcHandle = ((GCHandle)(handlePtr));
                 gcHandle.Free();
-                *((int*)slot) = 0;
+                *((System.IntPtr*)slot) = System.IntPtr.Zero;
                 NativeModule.delete((void*)handler);
             }
             NativeModule.delete((void*)this.lm);
