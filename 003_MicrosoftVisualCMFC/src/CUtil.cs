@@ -3,11 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using Ixdalin.SelfCalibration.CalibrationData;
 using System.Drawing;
 using Ixdalin.SelfCalibration;
-using Ixdalin.SelfCalibration.Math.GeneralMatrix;
-using Ixdalin.SelfCalibration.Utilities;
 using Microsoft.VisualC;
 using Microsoft.VisualC.MFC;
 
