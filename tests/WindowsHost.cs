@@ -93,19 +93,35 @@ namespace BackEnd.Tests
 
         public int Run(string exe, string[] args, out string output)
         {
+            return RunMono(exe, args, new Dictionary<string, string>
+            {
+                { "MONO_IOMAP", "all" },
+                { "MONO_REGISTRY_PATH", Path.Combine(Root, "registry") },
+                { "ProgramFiles", Path.Combine(Root, "Program Files") },
+                { "PROCESSOR_ARCHITECTURE", "x86" },
+                { "windir", Path.Combine(Root, "Windows") },
+                { "PATH", Path.Combine(RepoRoot, "stubs", "windows") + ":" + Environment.GetEnvironmentVariable("PATH") },
+            }, out output);
+        }
+
+        public static Process StartMono(string exe, string[] args, IDictionary<string, string> environment)
+        {
             var start = new ProcessStartInfo("mono", string.Join(" ", new[] { exe }.Concat(args).Select(a => "\"" + a + "\"")))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            start.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Root, "registry");
-            start.EnvironmentVariables["ProgramFiles"] = Path.Combine(Root, "Program Files");
-            start.EnvironmentVariables["PROCESSOR_ARCHITECTURE"] = "x86";
-            start.EnvironmentVariables["windir"] = Path.Combine(Root, "Windows");
-            start.EnvironmentVariables["PATH"] = Path.Combine(RepoRoot, "stubs", "windows") + ":" + Environment.GetEnvironmentVariable("PATH");
-            using (Process process = Process.Start(start))
+            foreach (var variable in environment)
+            {
+                start.EnvironmentVariables[variable.Key] = variable.Value;
+            }
+            return Process.Start(start);
+        }
+
+        public static int RunMono(string exe, string[] args, IDictionary<string, string> environment, out string output)
+        {
+            using (Process process = StartMono(exe, args, environment))
             {
                 var error = process.StandardError.ReadToEndAsync();
                 output = process.StandardOutput.ReadToEnd() + error.Result;

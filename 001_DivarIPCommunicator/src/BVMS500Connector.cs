@@ -2,7 +2,6 @@ using DivarIPCommunicator.DataAccessService500;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 
 namespace DivarIPCommunicator
 {

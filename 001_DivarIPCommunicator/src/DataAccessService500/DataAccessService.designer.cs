@@ -1,4 +1,4 @@
-namespace DivarIPCommunicator.DataAccessService550 {
+namespace DivarIPCommunicator.DataAccessService500 {
     /// <remarks/>
     [global::System.SerializableAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
