@@ -34,7 +34,12 @@ namespace BackEnd.Tests
                 Address = "net.tcp://127.0.0.1:" + port + "/DataAccessService";
                 m_process = WindowsHost.StartMono(WindowsHost.Program("stubs/DataAccessServer", "DataAccessServer.exe"),
                     new[] { Address, dataFile }, new Dictionary<string, string>());
-                Assert.StartsWith("Serving", m_process.StandardOutput.ReadLine());
+                string first = m_process.StandardOutput.ReadLine();
+                if (first == null || !first.StartsWith("Serving"))
+                {
+                    m_process.Kill();
+                }
+                Assert.StartsWith("Serving", first);
             }
 
             public void Dispose()
