@@ -64,7 +64,7 @@ namespace BackEnd.Tests
             }
         }
 
-        /// <summary>Creates the given files (relative to the SDK's folder) with some content.</summary>
+        /// <summary>Creates the given files (relative to the folder) with some content.</summary>
         public void Install(string folder, params string[] files)
         {
             foreach (string file in files)
@@ -88,11 +88,6 @@ namespace BackEnd.Tests
         public int Run(string exe, params string[] args)
         {
             string output;
-            return Run(exe, args, out output);
-        }
-
-        public int Run(string exe, string[] args, out string output)
-        {
             return RunMono(exe, args, new Dictionary<string, string>
             {
                 { "MONO_IOMAP", "all" },
