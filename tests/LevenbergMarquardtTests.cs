@@ -68,6 +68,11 @@ namespace BackEnd.Tests
             // The handler's GCHandle keeps an undisposed object alive; Dispose frees it.
             Assert.True(SurvivesCollection(dispose: false));
             Assert.False(SurvivesCollection(dispose: true));
+
+            // A second Dispose finds nothing left to free.
+            var lm = new Recorder(1);
+            lm.Dispose();
+            lm.Dispose();
         }
 
         private static bool SurvivesCollection(bool dispose)

@@ -35,8 +35,10 @@ namespace Ixdalin.SelfCalibration.Mathmatics {
                 gcHandle.Free();
                 *((System.IntPtr*)slot) = System.IntPtr.Zero;
                 NativeModule.delete((void*)handler);
+                this.cb = null;
             }
             NativeModule.delete((void*)this.lm);
+            this.lm = null;
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
